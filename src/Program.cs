@@ -72,12 +72,12 @@ namespace CynoTo
             // The number reverser below turns 123 into 321 by taking the last digit with % 10 and
             // shifting it onto the result. Trailing zeros are lost, so 120 becomes 21. A negative
             // number stays negative, because C# % keeps the sign: -123 becomes -321. Empty or
-            // non-numeric input, and 0, print 0. In the default unchecked context a reversal past
-            // int.MaxValue wraps without an error, so 1999999999 does not print 9999999991.
+            // non-numeric input, and 0, print 0.
             Console.Write("\n\n");
 
             //Declaring more values to use later, declared as integers.
-            int number1 = 0, userinput, m;
+            long number1 = 0;
+            int userinput, m;
 
             //Caling console for input.
             Console.Write("Enter a number: ");

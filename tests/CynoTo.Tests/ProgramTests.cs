@@ -29,7 +29,7 @@ namespace CynoTo.Tests
         [Fact]
         public void ReversesTheNumber()
         {
-            Assert.Contains("Your number in reverse is: 321", Run("Ann", "1", "123"));
+            Assert.Contains("Your number in reverse is: 9999999991", Run("Ann", "1", "1999999999"));
         }
 
         [Fact]
