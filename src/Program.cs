@@ -93,7 +93,7 @@ namespace CynoTo
                 m = userinput % 10;
 
                 //Values and equations, number1, *10, m.
-                number1 = (number1) * 10 + m;
+                number1 = number1 * 10 + m;
 
                 //Assinging calculations back to userinput.
                 userinput /= 10;
